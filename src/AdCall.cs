@@ -31,10 +31,9 @@ public class AdCall : MonoBehaviour
     private void AdmobInter()
     {
         Advertising.LoadInterstitialAd();
-        bool isLoaded = Advertising.IsInterstitialAdReady();
         // Shows only when advCount is a multiple of five, including zero, so the first call can
         // show an ad if one is ready.
-        if (isLoaded == true && advCount % 5 == 0)
+        if (Advertising.IsInterstitialAdReady() && advCount % 5 == 0)
         {
 
             
